@@ -1,0 +1,6 @@
+namespace tetslogin
+{
+    class checkemail
+    {
+    }
+}

@@ -1,0 +1,72 @@
+using System.Linq;
+using System.Data.SqlClient;
+using System.Windows.Forms;
+
+namespace tetslogin
+{
+    class comapreuser
+    {
+        public static int compare(string name , string psd)
+        {
+            string connectionString = "workstation id=db-host.example;packet size=4096;user id=app_sql_user;pwd=<password>;data source=db-host.example;persist security info=False;initial catalog=appdb";
+            int comformation=-1;
+
+            SqlConnection sqlcon = new SqlConnection(connectionString);
+            SqlCommand sqlcom = new SqlCommand("Select *from users where Username =@name and uPassword=@psd",sqlcon);
+            sqlcom.Parameters.AddWithValue("@name", name ?? "");
+            sqlcom.Parameters.AddWithValue("@psd", psd ?? "");
+            sqlcon.Open();
+            
+            SqlDataReader reader_login = sqlcom.ExecuteReader();
+            while(reader_login.Read()){
+
+                comformation=50;
+            }
+
+            sqlcon.Close();
+            
+            return comformation;
+            
+        }
+
+        public static int compare(string mail){
+            string connectionString = "Data Source=sqlhost.example\\T2;Initial Catalog=Users;Integrated Security=True";
+            int comformation=-1;
+
+            SqlConnection sqlcon = new SqlConnection(connectionString);
+            SqlCommand sqlcom = new SqlCommand("Select *from users where Email =@mail",sqlcon);
+            sqlcom.Parameters.AddWithValue("@mail", mail ?? "");
+            sqlcon.Open();
+            
+            SqlDataReader reader_login = sqlcom.ExecuteReader();
+            while(reader_login.Read()){
+
+                comformation=50;
+            }
+
+            sqlcon.Close();
+            
+            return comformation;
+        }
+
+        public static int compare2(string name){
+            string connectionString = "Data Source=sqlhost.example\\T2;Initial Catalog=Users;Integrated Security=True";
+            int comformation=-1;
+
+            SqlConnection sqlcon = new SqlConnection(connectionString);
+            SqlCommand sqlcom = new SqlCommand("Select *from users where Username =@name",sqlcon);
+            sqlcom.Parameters.AddWithValue("@name", name ?? "");
+            sqlcon.Open();
+            
+            SqlDataReader reader_login = sqlcom.ExecuteReader();
+            while(reader_login.Read()){
+
+                comformation=50;
+            }
+
+            sqlcon.Close();
+            
+            return comformation;
+        }
+    }
+}
