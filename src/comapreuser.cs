@@ -15,6 +15,7 @@ namespace tetslogin
             SqlCommand sqlcom = new SqlCommand("Select *from users where Username =@name and uPassword=@psd",sqlcon);
             sqlcom.Parameters.AddWithValue("@name", name ?? "");
             sqlcom.Parameters.AddWithValue("@psd", psd ?? "");
+            try{
             sqlcon.Open();
             
             SqlDataReader reader_login = sqlcom.ExecuteReader();
@@ -23,7 +24,9 @@ namespace tetslogin
                 comformation=50;
             }
 
+            }finally{
             sqlcon.Close();
+            }
             
             return comformation;
             
@@ -36,6 +39,7 @@ namespace tetslogin
             SqlConnection sqlcon = new SqlConnection(connectionString);
             SqlCommand sqlcom = new SqlCommand("Select *from users where Email =@mail",sqlcon);
             sqlcom.Parameters.AddWithValue("@mail", mail ?? "");
+            try{
             sqlcon.Open();
             
             SqlDataReader reader_login = sqlcom.ExecuteReader();
@@ -44,7 +48,9 @@ namespace tetslogin
                 comformation=50;
             }
 
+            }finally{
             sqlcon.Close();
+            }
             
             return comformation;
         }
@@ -56,6 +62,7 @@ namespace tetslogin
             SqlConnection sqlcon = new SqlConnection(connectionString);
             SqlCommand sqlcom = new SqlCommand("Select *from users where Username =@name",sqlcon);
             sqlcom.Parameters.AddWithValue("@name", name ?? "");
+            try{
             sqlcon.Open();
             
             SqlDataReader reader_login = sqlcom.ExecuteReader();
@@ -64,7 +71,9 @@ namespace tetslogin
                 comformation=50;
             }
 
+            }finally{
             sqlcon.Close();
+            }
             
             return comformation;
         }
