@@ -4,7 +4,7 @@ using System.Windows.Forms;
 
 namespace tetslogin
 {
-    class comapreuser
+    class compareuser
     {
         public static int compare(string name , string psd)
         {

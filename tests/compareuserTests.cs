@@ -4,9 +4,9 @@ using Xunit;
 
 namespace tetslogin
 {
-    public class comapreuserTests
+    public class compareuserTests
     {
-        public comapreuserTests()
+        public compareuserTests()
         {
             foreach (string db in new[] { "appdb.db", "Users.db" })
             {
@@ -18,23 +18,23 @@ namespace tetslogin
         [Fact]
         public void LogIn()
         {
-            Assert.Equal(50, comapreuser.compare("ann", "pw"));
-            Assert.Equal(-1, comapreuser.compare("ann", "wrong"));
-            Assert.Equal(-1, comapreuser.compare(null, null));
+            Assert.Equal(50, compareuser.compare("ann", "pw"));
+            Assert.Equal(-1, compareuser.compare("ann", "wrong"));
+            Assert.Equal(-1, compareuser.compare(null, null));
         }
 
         [Fact]
         public void EmailTaken()
         {
-            Assert.Equal(50, comapreuser.compare("a@b.c"));
-            Assert.Equal(-1, comapreuser.compare("x@b.c"));
+            Assert.Equal(50, compareuser.compare("a@b.c"));
+            Assert.Equal(-1, compareuser.compare("x@b.c"));
         }
 
         [Fact]
         public void NameTaken()
         {
-            Assert.Equal(50, comapreuser.compare2("ann"));
-            Assert.Equal(-1, comapreuser.compare2("bob"));
+            Assert.Equal(50, compareuser.compare2("ann"));
+            Assert.Equal(-1, compareuser.compare2("bob"));
         }
     }
 }
