@@ -9,7 +9,7 @@ namespace tetslogin
         public static int compare(string name , string psd)
         {
             string connectionString = "workstation id=db-host.example;packet size=4096;user id=app_sql_user;pwd=<password>;data source=db-host.example;persist security info=False;initial catalog=appdb";
-            int comformation=-1;
+            int confirmation=-1;
 
             SqlConnection sqlcon = new SqlConnection(connectionString);
             SqlCommand sqlcom = new SqlCommand("Select *from users where Username =@name and uPassword=@psd",sqlcon);
@@ -21,20 +21,20 @@ namespace tetslogin
             SqlDataReader reader_login = sqlcom.ExecuteReader();
             while(reader_login.Read()){
 
-                comformation=50;
+                confirmation=50;
             }
 
             }finally{
             sqlcon.Close();
             }
             
-            return comformation;
+            return confirmation;
             
         }
 
         public static int compare(string mail){
             string connectionString = "Data Source=sqlhost.example\\T2;Initial Catalog=Users;Integrated Security=True";
-            int comformation=-1;
+            int confirmation=-1;
 
             SqlConnection sqlcon = new SqlConnection(connectionString);
             SqlCommand sqlcom = new SqlCommand("Select *from users where Email =@mail",sqlcon);
@@ -45,19 +45,19 @@ namespace tetslogin
             SqlDataReader reader_login = sqlcom.ExecuteReader();
             while(reader_login.Read()){
 
-                comformation=50;
+                confirmation=50;
             }
 
             }finally{
             sqlcon.Close();
             }
             
-            return comformation;
+            return confirmation;
         }
 
         public static int compare2(string name){
             string connectionString = "Data Source=sqlhost.example\\T2;Initial Catalog=Users;Integrated Security=True";
-            int comformation=-1;
+            int confirmation=-1;
 
             SqlConnection sqlcon = new SqlConnection(connectionString);
             SqlCommand sqlcom = new SqlCommand("Select *from users where Username =@name",sqlcon);
@@ -68,14 +68,14 @@ namespace tetslogin
             SqlDataReader reader_login = sqlcom.ExecuteReader();
             while(reader_login.Read()){
 
-                comformation=50;
+                confirmation=50;
             }
 
             }finally{
             sqlcon.Close();
             }
             
-            return comformation;
+            return confirmation;
         }
     }
 }
