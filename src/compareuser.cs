@@ -42,8 +42,8 @@ namespace tetslogin
             try{
             sqlcon.Open();
             
-            SqlDataReader reader_login = sqlcom.ExecuteReader();
-            while(reader_login.Read()){
+            SqlDataReader reader_mail = sqlcom.ExecuteReader();
+            while(reader_mail.Read()){
 
                 confirmation=50;
             }
@@ -65,8 +65,8 @@ namespace tetslogin
             try{
             sqlcon.Open();
             
-            SqlDataReader reader_login = sqlcom.ExecuteReader();
-            while(reader_login.Read()){
+            SqlDataReader reader_name = sqlcom.ExecuteReader();
+            while(reader_name.Read()){
 
                 confirmation=50;
             }
